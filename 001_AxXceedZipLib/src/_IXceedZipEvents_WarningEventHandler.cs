@@ -1,0 +1,9 @@
+namespace AxXceedZipLib
+{
+    
+    
+    /// <summary>
+    /// Notification only, so changes to e are ignored.
+    /// </summary>
+    public delegate void _IXceedZipEvents_WarningEventHandler(object sender, _IXceedZipEvents_WarningEvent e);
+}
