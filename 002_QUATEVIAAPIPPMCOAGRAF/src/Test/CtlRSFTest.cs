@@ -1,3 +1,4 @@
+using System.IO;
 using QUATEVIA.API.PP.MCO.AGRAF;
 using NUnit.Framework;
 
@@ -15,7 +16,9 @@ namespace QUATEVIA.API.PP.MCO.AGRAF.Test
 		[SetUp]
 		public void SetUp()
 		{
-			_TestBaseDir = @"F:\TRAVAIL\MCO\AGRAF\2006AGRAF\tests";
+			// The build output holds ref\, fmt\ and RSFtandrian.txt; tmp\ receives the log and output.
+			_TestBaseDir = TestContext.CurrentContext.TestDirectory;
+			Directory.CreateDirectory(_TestBaseDir + @"\tmp");
 		}
 	
 		[TearDown]
@@ -31,8 +34,11 @@ namespace QUATEVIA.API.PP.MCO.AGRAF.Test
 			int iNbLu,iNbOK,iNbKO = 0;
 			// The three counts are read, valid and rejected lines; read always equals valid plus
 			// rejected.
-			ctrl.ValidFic(_TestBaseDir + @"\RSFtandrian.txt", _TestBaseDir + @"\tmp\ctlrsf.log.txt", _TestBaseDir + @"\tmp\rsf_tt.txt", out iNbLu, out iNbOK, out iNbKO);
-			Assert.AreEqual(2,5);
+			bool bRes = ctrl.ValidFic(_TestBaseDir + @"\RSFtandrian.txt", _TestBaseDir + @"\tmp\ctlrsf.log.txt", _TestBaseDir + @"\tmp\rsf_tt.txt", out iNbLu, out iNbOK, out iNbKO);
+			Assert.AreEqual(11,iNbLu);
+			Assert.AreEqual(8,iNbOK);
+			Assert.AreEqual(3,iNbKO);
+			Assert.IsFalse(bRes);
 		}
 	}
 }
