@@ -1,0 +1,34 @@
+namespace AxXceedZipLib
+{
+    
+    
+    public class _IXceedZipEvents_RemovingFileEvent
+    {
+        public string sFilename;
+        public string sComment;
+        public int lSize;
+        public int lCompressedSize;
+        public XceedZipLib.xcdFileAttributes xAttributes;
+        public int lCRC;
+        public System.DateTime dtLastModified;
+        public System.DateTime dtLastAccessed;
+        public System.DateTime dtCreated;
+        public XceedZipLib.xcdCompressionMethod xMethod;
+        public bool bEncrypted;
+        
+        public _IXceedZipEvents_RemovingFileEvent(string sFilename, string sComment, int lSize, int lCompressedSize, XceedZipLib.xcdFileAttributes xAttributes, int lCRC, System.DateTime dtLastModified, System.DateTime dtLastAccessed, System.DateTime dtCreated, XceedZipLib.xcdCompressionMethod xMethod, bool bEncrypted)
+        {
+            this.sFilename = sFilename;
+            this.sComment = sComment;
+            this.lSize = lSize;
+            this.lCompressedSize = lCompressedSize;
+            this.xAttributes = xAttributes;
+            this.lCRC = lCRC;
+            this.dtLastModified = dtLastModified;
+            this.dtLastAccessed = dtLastAccessed;
+            this.dtCreated = dtCreated;
+            this.xMethod = xMethod;
+            this.bEncrypted = bEncrypted;
+        }
+    }
+}

@@ -1,0 +1,48 @@
+namespace AxXceedZipLib
+{
+    
+    
+    public class _IXceedZipEvents_UnzipPreprocessingFileEvent
+    {
+        public string sFilename;
+        public string sComment;
+        public string sDestFilename;
+        public int lSize;
+        public int lCompressedSize;
+        public XceedZipLib.xcdFileAttributes xAttributes;
+        public int lCRC;
+        public System.DateTime dtLastModified;
+        public System.DateTime dtLastAccessed;
+        public System.DateTime dtCreated;
+        public XceedZipLib.xcdCompressionMethod xMethod;
+        public bool bEncrypted;
+        public string sPassword;
+        public int lDiskNumber;
+        public bool bExcluded;
+        public XceedZipLib.xcdSkippingReason xReason;
+        public bool bExisting;
+        public XceedZipLib.xcdUnzipDestination xDestination;
+        
+        public _IXceedZipEvents_UnzipPreprocessingFileEvent(string sFilename, string sComment, string sDestFilename, int lSize, int lCompressedSize, XceedZipLib.xcdFileAttributes xAttributes, int lCRC, System.DateTime dtLastModified, System.DateTime dtLastAccessed, System.DateTime dtCreated, XceedZipLib.xcdCompressionMethod xMethod, bool bEncrypted, string sPassword, int lDiskNumber, bool bExcluded, XceedZipLib.xcdSkippingReason xReason, bool bExisting, XceedZipLib.xcdUnzipDestination xDestination)
+        {
+            this.sFilename = sFilename;
+            this.sComment = sComment;
+            this.sDestFilename = sDestFilename;
+            this.lSize = lSize;
+            this.lCompressedSize = lCompressedSize;
+            this.xAttributes = xAttributes;
+            this.lCRC = lCRC;
+            this.dtLastModified = dtLastModified;
+            this.dtLastAccessed = dtLastAccessed;
+            this.dtCreated = dtCreated;
+            this.xMethod = xMethod;
+            this.bEncrypted = bEncrypted;
+            this.sPassword = sPassword;
+            this.lDiskNumber = lDiskNumber;
+            this.bExcluded = bExcluded;
+            this.xReason = xReason;
+            this.bExisting = bExisting;
+            this.xDestination = xDestination;
+        }
+    }
+}
