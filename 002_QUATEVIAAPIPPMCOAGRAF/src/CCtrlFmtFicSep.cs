@@ -348,6 +348,7 @@ namespace QUATEVIA.API.PP.MCO.AGRAF
 						else
 						{
 							MsgErr		= "[BLOQUANT][Format inconnu]";
+							ResFmt		= string.Empty;
 						}
 					}
 					if(bResEnr)

@@ -155,11 +155,11 @@ namespace QUATEVIA.API.PP.MCO.AGRAF.Test
 		public void TypeEnregistrementInconnu()
 		{
 			string s59 = "z".PadRight(59,'x');
-			Assert.IsFalse(ValidLignes(s59.Substring(1)));
+			// The too-short line after a valid record goes only to the log.
+			Assert.IsFalse(ValidLignes(s59,s59.Substring(1)));
 			StringAssert.Contains("[BLOQUANT][Format inconnu]",sLog);
-			Assert.AreEqual(0,aSor.Length);
-			Assert.IsTrue(ValidLignes(s59));
 			Assert.AreEqual(new string[]{s59.ToUpper()},aSor);
+			Assert.AreEqual(1,iNbOK);
 		}
 	}
 }
