@@ -97,9 +97,9 @@ namespace QUATEVIA.API.PP.MCO.AGRAF
 		private	ArrayList	FmtFic_M	=	new ArrayList();
 		private	ArrayList	FmtFic_P	=	new ArrayList();
 
-		private string      ccam_ref        =string.Empty;
-		private string      codeactersf_ref =string.Empty;
-		private string      ghsght_ref      =string.Empty;
+		private ArrayList   ccam_ref        =new ArrayList();
+		private ArrayList   codeactersf_ref =new ArrayList();
+		private ArrayList   ghsght_ref      =new ArrayList();
 		
 		public CCtrlFmtFicSep(string repref,string RepFmt)
 		{
@@ -111,10 +111,10 @@ namespace QUATEVIA.API.PP.MCO.AGRAF
 			InitFormat(FmtFic_I,RepFmt + @"\rsf_i.fmt",out TailleEnrI,out CodeFmtI);
 			InitFormat(FmtFic_M,RepFmt + @"\rsf_m.fmt",out TailleEnrM,out CodeFmtM);
 			InitFormat(FmtFic_P,RepFmt + @"\rsf_p.fmt",out TailleEnrP,out CodeFmtP);
-            // Each reference file is read whole into one string used by IsValDansRef.
-            InitRef(RepRef + @"\ccam.ref", out ccam_ref);
-            InitRef(RepRef + @"\codeactersf.ref", out codeactersf_ref);
-            InitRef(RepRef + @"\ghsght.ref", out ghsght_ref);		
+            // Each reference file is read line by line into the list used by IsValDansRef.
+            InitRef(RepRef + @"\ccam.ref", ccam_ref);
+            InitRef(RepRef + @"\codeactersf.ref", codeactersf_ref);
+            InitRef(RepRef + @"\ghsght.ref", ghsght_ref);		
         }
 		//--------------------------------
 		private void InitRef(string Ref,ArrayList ChRef)
@@ -505,14 +505,13 @@ namespace QUATEVIA.API.PP.MCO.AGRAF
 			switch(sFicRef)
 			{
 				case "ccam.ref":
-					// This is a substring search over the whole reference file text, not a match
-					// per line. Any value that appears anywhere in the file is accepted, and so is
-					// an empty value.
-					return ccam_ref.IndexOf(sValRech.Trim()) >-1;
+					// The trimmed value must equal a whole line of the reference file, so a part
+					// of a code or an empty value is refused.
+					return ccam_ref.Contains(sValRech.Trim());
 				case "codeactersf.ref":
-					return codeactersf_ref.IndexOf(sValRech.Trim()) >-1;
+					return codeactersf_ref.Contains(sValRech.Trim());
 				case "ghsght.ref":
-					return ghsght_ref.IndexOf(sValRech.Trim()) >-1;
+					return ghsght_ref.Contains(sValRech.Trim());
 				default:
 					return false;
 			}

@@ -96,6 +96,10 @@ namespace QUATEVIA.API.PP.MCO.AGRAF.Test
 			StringAssert.Contains("[Format : A][Champs : Sexe]->\"3\" n'est pas conforme au format.",sLog);
 			StringAssert.Contains("[Format : M][Champs : Code CCAM]->\"xxxx999\" n'est pas une valeur autorisée.",sLog);
 			Assert.AreEqual(1,iNbOK);
+			// Only a whole line of the list is authorized: neither a part of a code nor a blank.
+			Assert.IsFalse(ValidLignes("MAAFA   04022006","M       04022006"));
+			StringAssert.Contains("\"AAFA   \" n'est pas une valeur autorisée.",sLog);
+			Assert.AreEqual(0,iNbOK);
 		}
 
 		[Test]
