@@ -289,6 +289,8 @@ namespace QUATEVIA.API.PP.MCO.AGRAF
 		//--------------------------------
 		public bool ValidFic(string sNomFic,string sFicLog,string sFicSor,out int iNbLu,out int iNbOK,out int iNbKO)
 		{
+			StreamReader SrRsf = null;
+			StreamWriter SwLog = null,SwSor = null;
 			try
 			{
 				string	sLigne	= string.Empty;
@@ -296,11 +298,11 @@ namespace QUATEVIA.API.PP.MCO.AGRAF
 				iNbLu			= 0;
 				iNbOK			= 0;
 				iNbKO			= 0;
-				StreamReader SrRsf = new StreamReader(sNomFic,Encoding.Default);
+				SrRsf = new StreamReader(sNomFic,Encoding.Default);
 				FileStream FsLog = new FileStream(sFicLog,FileMode.Create,FileAccess.Write);
-				StreamWriter SwLog = new StreamWriter(FsLog,Encoding.Default);
+				SwLog = new StreamWriter(FsLog,Encoding.Default);
 				FileStream FsSor = new FileStream(sFicSor,FileMode.Create,FileAccess.Write);
-				StreamWriter SwSor = new StreamWriter(FsSor,Encoding.Default);
+				SwSor = new StreamWriter(FsSor,Encoding.Default);
 				while((sLigne=SrRsf.ReadLine())!=null)
 				{
 					iNbLu++;
@@ -384,6 +386,10 @@ namespace QUATEVIA.API.PP.MCO.AGRAF
 			}
 			catch(Exception ex)
 			{
+				// Closing the writers writes out what they hold and closes their file streams.
+				if(SwSor!=null) SwSor.Close();
+				if(SwLog!=null) SwLog.Close();
+				if(SrRsf!=null) SrRsf.Close();
 				throw ex;
 			}
 		}
