@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Globalization;
 using System.Xml;
 using System.Collections;
 using System.Text;
@@ -433,12 +434,12 @@ namespace QUATEVIA.API.PP.MCO.AGRAF
 							try
 							{
 								// The value is read as DDMMYYYY and rebuilt as DD/MM/YYYY before
-								// parsing with the current culture. A value shorter than 8
-								// characters throws in Substring and is rejected by the same
-								// catch.
+								// parsing as a French date, whatever the current culture. A value
+								// shorter than 8 characters throws in Substring and is rejected by
+								// the same catch.
 								DateTime.Parse(sComputeStr.Substring(0,2)+"/"
 												+ sComputeStr.Substring(2,2)+"/"
-												+ sComputeStr.Substring(4,4));
+												+ sComputeStr.Substring(4,4),CultureInfo.GetCultureInfo("fr-FR"));
 							}
 							catch
 							{
